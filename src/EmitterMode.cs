@@ -1,0 +1,15 @@
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using ParticleEditor;
+
+namespace ParticleEditor
+{
+    /// <summary>
+    /// Selects how an emitter moves particles: by gravity or around a centre.
+    /// </summary>
+    public enum EmitterMode
+    {
+        Gravity,
+        Radius
+    };
+}
