@@ -18,6 +18,8 @@ namespace ParticleEditor
             Application.EnableVisualStyles();
             // This must run before the first window is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
+            // Runs the editor form on this thread until it closes; STAThread is needed for Windows
+            // Forms and its dialogs.
             Application.Run(new frmMain());
         }
     }
