@@ -78,7 +78,7 @@ namespace ParticleEditor
 				this.nudVert.Value = value;
 				// The vertical trackbar is inverted so its top is the maximum; with min 0 and max
 				// 1024, a value of 100 puts the thumb at 924.
-				this.tkbVert.Value = decimal.ToInt32(this.tkbVert.Maximum - value);
+				this.tkbVert.Value = decimal.ToInt32(this.tkbVert.Maximum - value + this.tkbVert.Minimum);
 			}
 		}
 
@@ -107,9 +107,8 @@ namespace ParticleEditor
 			set
 			{
 				this.nudVert.Value = (decimal)value.Y;
-				// Same inversion as Vertical, but this path ignores the trackbar minimum, so it
-				// only matches the scroll handlers while the minimum is 0.
-				this.tkbVert.Value = decimal.ToInt32((this.tkbVert.Maximum) - (decimal)value.Y);
+				// Same inversion as Vertical and the scroll handlers, minimum included.
+				this.tkbVert.Value = decimal.ToInt32((this.tkbVert.Maximum) - (decimal)value.Y + this.tkbVert.Minimum);
 				this.nudHoriz.Value = (decimal)value.X;
 				this.tkbHoriz.Value = (int)value.X;
 
