@@ -1,0 +1,198 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.DirectX.Direct3D;
+using ParticleEditor.Objects;
+using SGD;
+
+namespace ParticleEditor
+{
+    /// <summary>
+    /// The editor's main window: one emitter, shown live in the render view, and a control for
+    /// each of its settings.
+    /// </summary>
+    public partial class frmMain : Form
+    {
+        private Emitter emitter = new Emitter();
+        private Stopwatch clock = new Stopwatch();
+
+        public frmMain()
+        {
+            InitializeComponent();
+
+            emitter.ImageID = ManagedTextureManager.Instance.LoadTexture(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "particle.png"));
+            foreach (Blend blend in Enum.GetValues(typeof(Blend)))
+            {
+                cboSourceBlend.Items.Add(blend);
+                cboDestBlend.Items.Add(blend);
+            }
+            cboSourceBlend.SelectedItem = Blend.SourceAlpha;
+            cboDestBlend.SelectedItem = Blend.InvSourceAlpha;
+
+            // Each handler sets the emitter from its control. The life spans go before the amount,
+            // which emits the particles.
+            posPosition_ValueChanged(this, EventArgs.Empty);
+            posDimension_ValueChanged(this, EventArgs.Empty);
+            nudAngle_ValueChanged(this, EventArgs.Empty);
+            chkLooping_CheckedChanged(this, EventArgs.Empty);
+            Colors_Changed(this, EventArgs.Empty);
+            nudStartScale_ValueChanged(this, EventArgs.Empty);
+            nudEndScale_ValueChanged(this, EventArgs.Empty);
+            nudMinLife_ValueChanged(this, EventArgs.Empty);
+            nudMaxLife_ValueChanged(this, EventArgs.Empty);
+            nudStartRot_ValueChanged(this, EventArgs.Empty);
+            nudEndRot_ValueChanged(this, EventArgs.Empty);
+            nudRotX_ValueChanged(this, EventArgs.Empty);
+            nudRotY_ValueChanged(this, EventArgs.Empty);
+            posVelocity_ValueChanged(this, EventArgs.Empty);
+            posAcceleration_ValueChanged(this, EventArgs.Empty);
+            posGravity_ValueChanged(this, EventArgs.Empty);
+            nudAmount_ValueChanged(this, EventArgs.Empty);
+            clock.Start();
+        }
+
+        private void tmrUpdate_Tick(object sender, EventArgs e)
+        {
+            emitter.Update((float)clock.Elapsed.TotalSeconds);
+            clock.Reset();
+            clock.Start();
+            picRender.Invalidate();
+        }
+
+        private void picRender_Paint(object sender, PaintEventArgs e)
+        {
+            ManagedTextureManager.Instance.Graphics = e.Graphics;
+            emitter.Render();
+        }
+
+        private void mnuAbout_Click(object sender, EventArgs e)
+        {
+            using (frmAbout about = new frmAbout())
+            {
+                about.ShowDialog(this);
+            }
+        }
+
+        private void posPosition_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.Position = posPosition.Position;
+        }
+
+        private void posDimension_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.Dimension = posDimension.Position;
+        }
+
+        private void nudAngle_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.SpreadAngle = (float)nudAngle.Value;
+        }
+
+        private void nudAmount_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.ParticleAmount = (int)nudAmount.Value;
+        }
+
+        private void cboSourceBlend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            emitter.StartBlend = (Blend)cboSourceBlend.SelectedItem;
+        }
+
+        private void cboDestBlend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            emitter.EndBlend = (Blend)cboDestBlend.SelectedItem;
+        }
+
+        private void chkLooping_CheckedChanged(object sender, EventArgs e)
+        {
+            emitter.IsLooping = chkLooping.Checked;
+        }
+
+        /// <summary>
+        /// The colour buttons show the colours; the alpha boxes give their alpha.
+        /// </summary>
+        private void Colors_Changed(object sender, EventArgs e)
+        {
+            emitter.StartColor = System.Drawing.Color.FromArgb((int)nudStartA.Value, btnStartColor.BackColor);
+            emitter.EndColor = System.Drawing.Color.FromArgb((int)nudEndA.Value, btnEndColor.BackColor);
+        }
+
+        private void btnColor_Click(object sender, EventArgs e)
+        {
+            Button button = (Button)sender;
+            dlgColor.Color = button.BackColor;
+            if (dlgColor.ShowDialog(this) == DialogResult.OK)
+                button.BackColor = dlgColor.Color;
+        }
+
+        private void nudStartScale_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.StartScale = (float)nudStartScale.Value;
+        }
+
+        private void nudEndScale_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.EndScale = (float)nudEndScale.Value;
+        }
+
+        /// <summary>
+        /// The emitter picks a random life span between the two, which needs the minimum at or
+        /// below the maximum, so each box moves the other when they would cross.
+        /// </summary>
+        private void nudMinLife_ValueChanged(object sender, EventArgs e)
+        {
+            if (nudMinLife.Value > nudMaxLife.Value)
+                nudMaxLife.Value = nudMinLife.Value;
+            emitter.MinimumLifeSpan = nudMinLife.Value;
+        }
+
+        private void nudMaxLife_ValueChanged(object sender, EventArgs e)
+        {
+            if (nudMaxLife.Value < nudMinLife.Value)
+                nudMinLife.Value = nudMaxLife.Value;
+            emitter.MaximumLifeSpan = nudMaxLife.Value;
+        }
+
+        private void nudStartRot_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.StartRotation = (float)nudStartRot.Value;
+        }
+
+        private void nudEndRot_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.EndRotation = (float)nudEndRot.Value;
+        }
+
+        private void nudRotX_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.RotationOffsetX = (int)nudRotX.Value;
+        }
+
+        private void nudRotY_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.RotationOffsetY = (int)nudRotY.Value;
+        }
+
+        private void btnImage_Click(object sender, EventArgs e)
+        {
+            if (dlgOpenImage.ShowDialog(this) == DialogResult.OK)
+                emitter.ImageID = ManagedTextureManager.Instance.LoadTexture(dlgOpenImage.FileName);
+        }
+
+        private void posVelocity_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.EmitVelocity = posVelocity.Position;
+        }
+
+        private void posAcceleration_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.ParticleAcceleration = posAcceleration.Position;
+        }
+
+        private void posGravity_ValueChanged(object sender, EventArgs e)
+        {
+            emitter.Gravity = posGravity.Position;
+        }
+    }
+}
