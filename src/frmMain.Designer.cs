@@ -62,6 +62,12 @@ namespace ParticleEditor
             this.posVelocity = new ParticleEditor.PositionEditor();
             this.posAcceleration = new ParticleEditor.PositionEditor();
             this.posGravity = new ParticleEditor.PositionEditor();
+            this.chkGravityToPoint = new System.Windows.Forms.CheckBox();
+            this.lstGravityPoints = new System.Windows.Forms.ListBox();
+            this.btnAddPoint = new System.Windows.Forms.Button();
+            this.btnRemovePoint = new System.Windows.Forms.Button();
+            this.posGravPointPos = new ParticleEditor.PositionEditor();
+            this.posGravPointVel = new ParticleEditor.PositionEditor();
             this.tmrUpdate = new System.Windows.Forms.Timer(this.components);
             this.dlgColor = new System.Windows.Forms.ColorDialog();
             this.dlgOpenImage = new System.Windows.Forms.OpenFileDialog();
@@ -508,10 +514,16 @@ namespace ParticleEditor
             this.grpPhysics.Controls.Add(this.posVelocity);
             this.grpPhysics.Controls.Add(this.posAcceleration);
             this.grpPhysics.Controls.Add(this.posGravity);
+            this.grpPhysics.Controls.Add(this.chkGravityToPoint);
+            this.grpPhysics.Controls.Add(this.lstGravityPoints);
+            this.grpPhysics.Controls.Add(this.btnAddPoint);
+            this.grpPhysics.Controls.Add(this.btnRemovePoint);
+            this.grpPhysics.Controls.Add(this.posGravPointPos);
+            this.grpPhysics.Controls.Add(this.posGravPointVel);
             this.grpPhysics.Location = new System.Drawing.Point(8, 520);
             this.grpPhysics.Name = "grpPhysics";
             this.grpPhysics.Size = new System.Drawing.Size(1134, 168);
-            this.grpPhysics.TabIndex = 26;
+            this.grpPhysics.TabIndex = 32;
             this.grpPhysics.TabStop = false;
             this.grpPhysics.Text = "Physics";
             // 
@@ -559,6 +571,74 @@ namespace ParticleEditor
             this.posGravity.TabIndex = 25;
             this.posGravity.Text = "Gravity Velocity";
             this.posGravity.ValueChanged += new System.EventHandler(this.posGravity_ValueChanged);
+            // 
+            // chkGravityToPoint
+            // 
+            this.chkGravityToPoint.AutoSize = true;
+            this.chkGravityToPoint.Location = new System.Drawing.Point(488, 20);
+            this.chkGravityToPoint.Name = "chkGravityToPoint";
+            this.chkGravityToPoint.Size = new System.Drawing.Size(102, 17);
+            this.chkGravityToPoint.TabIndex = 26;
+            this.chkGravityToPoint.Text = "Gravity To Point";
+            this.chkGravityToPoint.UseVisualStyleBackColor = true;
+            this.chkGravityToPoint.CheckedChanged += new System.EventHandler(this.chkGravityToPoint_CheckedChanged);
+            // 
+            // lstGravityPoints
+            // 
+            this.lstGravityPoints.FormattingEnabled = true;
+            this.lstGravityPoints.Location = new System.Drawing.Point(488, 44);
+            this.lstGravityPoints.Name = "lstGravityPoints";
+            this.lstGravityPoints.Size = new System.Drawing.Size(200, 108);
+            this.lstGravityPoints.TabIndex = 27;
+            this.lstGravityPoints.SelectedIndexChanged += new System.EventHandler(this.lstGravityPoints_SelectedIndexChanged);
+            // 
+            // btnAddPoint
+            // 
+            this.btnAddPoint.Location = new System.Drawing.Point(696, 44);
+            this.btnAddPoint.Name = "btnAddPoint";
+            this.btnAddPoint.Size = new System.Drawing.Size(80, 23);
+            this.btnAddPoint.TabIndex = 28;
+            this.btnAddPoint.Text = "Add";
+            this.btnAddPoint.UseVisualStyleBackColor = true;
+            this.btnAddPoint.Click += new System.EventHandler(this.btnAddPoint_Click);
+            // 
+            // btnRemovePoint
+            // 
+            this.btnRemovePoint.Location = new System.Drawing.Point(696, 72);
+            this.btnRemovePoint.Name = "btnRemovePoint";
+            this.btnRemovePoint.Size = new System.Drawing.Size(80, 23);
+            this.btnRemovePoint.TabIndex = 29;
+            this.btnRemovePoint.Text = "Remove";
+            this.btnRemovePoint.UseVisualStyleBackColor = true;
+            this.btnRemovePoint.Click += new System.EventHandler(this.btnRemovePoint_Click);
+            // 
+            // posGravPointPos
+            // 
+            this.posGravPointPos.HorizontalMax = new decimal(new int[] { 480, 0, 0, 0 });
+            this.posGravPointPos.VerticalMax = new decimal(new int[] { 480, 0, 0, 0 });
+            this.posGravPointPos.Horizontal = new decimal(new int[] { 240, 0, 0, 0 });
+            this.posGravPointPos.Vertical = new decimal(new int[] { 200, 0, 0, 0 });
+            this.posGravPointPos.Location = new System.Drawing.Point(800, 16);
+            this.posGravPointPos.Name = "posGravPointPos";
+            this.posGravPointPos.Size = new System.Drawing.Size(157, 144);
+            this.posGravPointPos.TabIndex = 30;
+            this.posGravPointPos.Text = "Gravity Point Position";
+            this.posGravPointPos.ValueChanged += new System.EventHandler(this.posGravPointPos_ValueChanged);
+            // 
+            // posGravPointVel
+            // 
+            this.posGravPointVel.HorizontalMax = new decimal(new int[] { 500, 0, 0, 0 });
+            this.posGravPointVel.HorizontalMin = new decimal(new int[] { 500, 0, 0, -2147483648 });
+            this.posGravPointVel.VerticalMax = new decimal(new int[] { 500, 0, 0, 0 });
+            this.posGravPointVel.VerticalMin = new decimal(new int[] { 500, 0, 0, -2147483648 });
+            this.posGravPointVel.Horizontal = new decimal(new int[] { 50, 0, 0, -2147483648 });
+            this.posGravPointVel.Vertical = new decimal(new int[] { 50, 0, 0, -2147483648 });
+            this.posGravPointVel.Location = new System.Drawing.Point(965, 16);
+            this.posGravPointVel.Name = "posGravPointVel";
+            this.posGravPointVel.Size = new System.Drawing.Size(157, 144);
+            this.posGravPointVel.TabIndex = 31;
+            this.posGravPointVel.Text = "Gravity Point Velocity";
+            this.posGravPointVel.ValueChanged += new System.EventHandler(this.posGravPointVel_ValueChanged);
             // 
             // tmrUpdate
             // 
@@ -654,6 +734,12 @@ namespace ParticleEditor
         private ParticleEditor.PositionEditor posVelocity;
         private ParticleEditor.PositionEditor posAcceleration;
         private ParticleEditor.PositionEditor posGravity;
+        private System.Windows.Forms.CheckBox chkGravityToPoint;
+        private System.Windows.Forms.ListBox lstGravityPoints;
+        private System.Windows.Forms.Button btnAddPoint;
+        private System.Windows.Forms.Button btnRemovePoint;
+        private ParticleEditor.PositionEditor posGravPointPos;
+        private ParticleEditor.PositionEditor posGravPointVel;
         private System.Windows.Forms.Timer tmrUpdate;
         private System.Windows.Forms.ColorDialog dlgColor;
         private System.Windows.Forms.OpenFileDialog dlgOpenImage;

@@ -48,6 +48,7 @@ namespace ParticleEditor
             posVelocity_ValueChanged(this, EventArgs.Empty);
             posAcceleration_ValueChanged(this, EventArgs.Empty);
             posGravity_ValueChanged(this, EventArgs.Empty);
+            chkGravityToPoint_CheckedChanged(this, EventArgs.Empty);
             nudAmount_ValueChanged(this, EventArgs.Empty);
             clock.Start();
         }
@@ -193,6 +194,62 @@ namespace ParticleEditor
         private void posGravity_ValueChanged(object sender, EventArgs e)
         {
             emitter.Gravity = posGravity.Position;
+        }
+
+        private void chkGravityToPoint_CheckedChanged(object sender, EventArgs e)
+        {
+            emitter.GravityToPoint = chkGravityToPoint.Checked;
+        }
+
+        /// <summary>
+        /// The list holds the emitter's gravity points in the emitter's order, so a list index is
+        /// also the point's index in the emitter.
+        /// </summary>
+        private void btnAddPoint_Click(object sender, EventArgs e)
+        {
+            GravityPoint point = new GravityPoint();
+            point.Position = posGravPointPos.Position;
+            point.Velocity = posGravPointVel.Position;
+            emitter.AddGravityPoint(point);
+            lstGravityPoints.SelectedIndex = lstGravityPoints.Items.Add(point);
+        }
+
+        private void btnRemovePoint_Click(object sender, EventArgs e)
+        {
+            int index = lstGravityPoints.SelectedIndex;
+            if (index != -1)
+            {
+                emitter.RemoveGravityPoint(index);
+                lstGravityPoints.Items.RemoveAt(index);
+            }
+        }
+
+        private void lstGravityPoints_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int index = lstGravityPoints.SelectedIndex;
+            if (index != -1)
+            {
+                posGravPointPos.Position = emitter.GetGravityPoint(index).Position;
+                posGravPointVel.Position = emitter.GetGravityPoint(index).Velocity;
+            }
+        }
+
+        private void posGravPointPos_ValueChanged(object sender, EventArgs e)
+        {
+            int index = lstGravityPoints.SelectedIndex;
+            if (index != -1)
+            {
+                emitter.GetGravityPoint(index).Position = posGravPointPos.Position;
+                // Setting the item again makes the list show the point's new text.
+                lstGravityPoints.Items[index] = emitter.GetGravityPoint(index);
+            }
+        }
+
+        private void posGravPointVel_ValueChanged(object sender, EventArgs e)
+        {
+            int index = lstGravityPoints.SelectedIndex;
+            if (index != -1)
+                emitter.GetGravityPoint(index).Velocity = posGravPointVel.Position;
         }
     }
 }

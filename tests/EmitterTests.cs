@@ -34,15 +34,15 @@ namespace ParticleEditor.Tests
         /// <summary>
         /// Renders the emitter and returns the top row of what it drew, or -1 when it drew nothing.
         /// </summary>
-        private static int DrawnTop(Emitter emitter)
+        internal static int DrawnTop(Emitter emitter)
         {
-            using (Bitmap bitmap = new Bitmap(100, 100))
+            using (Bitmap bitmap = new Bitmap(480, 480))
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 ManagedTextureManager.Instance.Graphics = graphics;
                 emitter.Render();
-                for (int y = 0; y < 100; y++)
-                    for (int x = 0; x < 100; x++)
+                for (int y = 0; y < bitmap.Height; y++)
+                    for (int x = 0; x < bitmap.Width; x++)
                         if (bitmap.GetPixel(x, y).A > 0)
                             return y;
                 return -1;

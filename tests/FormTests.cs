@@ -73,5 +73,58 @@ namespace ParticleEditor.Tests
                 Assert.Equal(2m, emitter.MinimumLifeSpan);
             }
         }
+
+        [Fact]
+        public void GravityPointsAddedAndRemovedThroughTheFormStayInStepWithTheEmitter()
+        {
+            using (frmMain form = new frmMain())
+            {
+                Emitter emitter = EmitterOf(form);
+                ListBox list = Find<ListBox>(form, "lstGravityPoints");
+                PositionEditor position = Find<PositionEditor>(form, "posGravPointPos");
+                Button add = Find<Button>(form, "btnAddPoint");
+                // A button clicks only while it can be selected, so the form is shown.
+                form.Show();
+
+                add.PerformClick();
+                position.Position = new Vector2(100, 50);
+                add.PerformClick();
+                position.Position = new Vector2(300, 60);
+                Assert.Equal(1, list.SelectedIndex);
+                Assert.Equal(300f, emitter.GetGravityPoint(1).Position.X);
+                Assert.Equal("Gravity Point (300, 60)", list.GetItemText(list.Items[1]));
+
+                list.SelectedIndex = 0;
+                Find<Button>(form, "btnRemovePoint").PerformClick();
+                Assert.Single(list.Items);
+                Assert.Same(emitter.GetGravityPoint(0), list.Items[0]);
+                Assert.Equal(300f, emitter.GetGravityPoint(0).Position.X);
+                Assert.Throws<System.ArgumentOutOfRangeException>(() => emitter.GetGravityPoint(1));
+            }
+        }
+
+        [Fact]
+        public void AGravityPointPullsTheParticlesOnlyWithGravityToPointOn()
+        {
+            using (frmMain form = new frmMain())
+            {
+                Emitter emitter = EmitterOf(form);
+                Find<PositionEditor>(form, "posDimension").Position = new Vector2(0, 0);
+                Find<PositionEditor>(form, "posVelocity").Position = new Vector2(0, 0);
+                Find<PositionEditor>(form, "posGravity").Position = new Vector2(0, 0);
+                Find<NumericUpDown>(form, "nudMaxLife").Value = 20;
+                Find<NumericUpDown>(form, "nudMinLife").Value = 10;
+                Find<NumericUpDown>(form, "nudAmount").Value = 1;
+                form.Show();
+                Find<Button>(form, "btnAddPoint").PerformClick();
+                CheckBox gravityToPoint = Find<CheckBox>(form, "chkGravityToPoint");
+
+                emitter.Update(0.1f);
+                Assert.Equal(392, EmitterTests.DrawnTop(emitter));
+                gravityToPoint.Checked = true;
+                emitter.Update(0.1f);
+                Assert.True(EmitterTests.DrawnTop(emitter) < 392);
+            }
+        }
     }
 }
