@@ -17,6 +17,8 @@ namespace ParticleEditor
         {
             this.components = new System.ComponentModel.Container();
             this.mnuMain = new System.Windows.Forms.MenuStrip();
+            this.mnuTools = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRandomize = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.picRender = new System.Windows.Forms.PictureBox();
@@ -93,11 +95,25 @@ namespace ParticleEditor
             // mnuMain
             // 
             this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuTools,
             this.mnuHelp});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1150, 24);
             this.mnuMain.TabIndex = 0;
+            // 
+            // mnuTools
+            // 
+            this.mnuTools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuRandomize});
+            this.mnuTools.Name = "mnuTools";
+            this.mnuTools.Text = "&Tools";
+            // 
+            // mnuRandomize
+            // 
+            this.mnuRandomize.Name = "mnuRandomize";
+            this.mnuRandomize.Text = "&Randomize...";
+            this.mnuRandomize.Click += new System.EventHandler(this.mnuRandomize_Click);
             // 
             // mnuHelp
             // 
@@ -689,6 +705,8 @@ namespace ParticleEditor
         }
 
         private System.Windows.Forms.MenuStrip mnuMain;
+        private System.Windows.Forms.ToolStripMenuItem mnuTools;
+        private System.Windows.Forms.ToolStripMenuItem mnuRandomize;
         private System.Windows.Forms.ToolStripMenuItem mnuHelp;
         private System.Windows.Forms.ToolStripMenuItem mnuAbout;
         private System.Windows.Forms.PictureBox picRender;

@@ -16,6 +16,7 @@ namespace ParticleEditor
     {
         private Emitter emitter = new Emitter();
         private Stopwatch clock = new Stopwatch();
+        private Random random = new Random();
 
         public frmMain()
         {
@@ -73,6 +74,110 @@ namespace ParticleEditor
             {
                 about.ShowDialog(this);
             }
+        }
+
+        /// <summary>
+        /// Apply randomizes at once; OK randomizes what is ticked then. After an Apply, OK returns
+        /// Cancel until a box changes, so nothing is done twice.
+        /// </summary>
+        private void mnuRandomize_Click(object sender, EventArgs e)
+        {
+            using (frmRandomizer randomizer = new frmRandomizer())
+            {
+                randomizer.Apply += new frmRandomizer.RandomizerEventHandler(randomizer_Apply);
+                if (randomizer.ShowDialog(this) == DialogResult.OK)
+                    randomizer_Apply(randomizer, new frmRandomizer.RandomizerEventArgs(randomizer.Acceleration, randomizer.Amount, randomizer.Angle, randomizer.DestinationBlend, randomizer.Dimension, randomizer.EndAlpha, randomizer.EndColor, randomizer.EndRotation, randomizer.EndScale, randomizer.Gravity, randomizer.GravityToPoint, randomizer.GravityPointPosition, randomizer.GravityPointVelocity, randomizer.Looping, randomizer.MaxLifeSpan, randomizer.MinLifeSpan, randomizer.NumOfPoints, randomizer.Position, randomizer.RotationX, randomizer.RotationY, randomizer.SourceBlend, randomizer.StartAlpha, randomizer.StartColor, randomizer.StartRotation, randomizer.StartScale, randomizer.Velocity));
+            }
+        }
+
+        /// <summary>
+        /// Puts a random value into the control of each ticked setting, within the control's own
+        /// range, and its handler sets the emitter. The life spans go before the amount, which
+        /// emits the particles.
+        /// </summary>
+        private void randomizer_Apply(object sender, frmRandomizer.RandomizerEventArgs e)
+        {
+            if (e.Position)
+                RandomizeValue(posPosition);
+            if (e.Dimension)
+                RandomizeValue(posDimension);
+            if (e.Angle)
+                RandomizeValue(nudAngle);
+            if (e.SourceBlend)
+                cboSourceBlend.SelectedIndex = random.Next(cboSourceBlend.Items.Count);
+            if (e.DestinationBlend)
+                cboDestBlend.SelectedIndex = random.Next(cboDestBlend.Items.Count);
+            if (e.Looping)
+                chkLooping.Checked = random.Next(2) == 1;
+            if (e.StartAlpha)
+                RandomizeValue(nudStartA);
+            if (e.EndAlpha)
+                RandomizeValue(nudEndA);
+            if (e.StartColor)
+                btnStartColor.BackColor = System.Drawing.Color.FromArgb(random.Next(256), random.Next(256), random.Next(256));
+            if (e.EndColor)
+                btnEndColor.BackColor = System.Drawing.Color.FromArgb(random.Next(256), random.Next(256), random.Next(256));
+            if (e.StartScale)
+                RandomizeValue(nudStartScale);
+            if (e.EndScale)
+                RandomizeValue(nudEndScale);
+            // An unticked life span bounds the ticked one, so the two never cross.
+            if (e.MinLifeSpan)
+                nudMinLife.Value = RandomBetween(nudMinLife.Minimum, e.MaxLifeSpan ? nudMinLife.Maximum : nudMaxLife.Value, nudMinLife.DecimalPlaces);
+            if (e.MaxLifeSpan)
+                nudMaxLife.Value = RandomBetween(nudMinLife.Value, nudMaxLife.Maximum, nudMaxLife.DecimalPlaces);
+            if (e.StartRotation)
+                RandomizeValue(nudStartRot);
+            if (e.EndRotation)
+                RandomizeValue(nudEndRot);
+            if (e.RotationX)
+                RandomizeValue(nudRotX);
+            if (e.RotationY)
+                RandomizeValue(nudRotY);
+            if (e.Velocity)
+                RandomizeValue(posVelocity);
+            if (e.Acceleration)
+                RandomizeValue(posAcceleration);
+            if (e.Gravity)
+                RandomizeValue(posGravity);
+            if (e.GravityToPoint)
+                chkGravityToPoint.Checked = random.Next(2) == 1;
+            if (e.NumOfPoints)
+            {
+                emitter.RemoveAllGravityPoints();
+                lstGravityPoints.Items.Clear();
+                for (int count = random.Next(1, 6); count > 0; count--)
+                    btnAddPoint_Click(this, EventArgs.Empty);
+            }
+            if (e.GravityPointPosition || e.GravityPointVelocity)
+            {
+                // Each point is selected in turn, so the point editors' handlers set it.
+                for (int i = 0; i < lstGravityPoints.Items.Count; i++)
+                {
+                    lstGravityPoints.SelectedIndex = i;
+                    if (e.GravityPointPosition)
+                        RandomizeValue(posGravPointPos);
+                    if (e.GravityPointVelocity)
+                        RandomizeValue(posGravPointVel);
+                }
+            }
+            if (e.Amount)
+                RandomizeValue(nudAmount);
+        }
+
+        private decimal RandomBetween(decimal minimum, decimal maximum, int decimals)
+        {
+            return decimal.Round(minimum + (maximum - minimum) * (decimal)random.NextDouble(), decimals);
+        }
+
+        private void RandomizeValue(NumericUpDown box)
+        {
+            box.Value = RandomBetween(box.Minimum, box.Maximum, box.DecimalPlaces);
+        }
+
+        private void RandomizeValue(PositionEditor editor)
+        {
+            editor.Position = new Microsoft.DirectX.Vector2((float)RandomBetween(editor.HorizontalMin, editor.HorizontalMax, 2), (float)RandomBetween(editor.VerticalMin, editor.VerticalMax, 2));
         }
 
         private void posPosition_ValueChanged(object sender, EventArgs e)

@@ -460,7 +460,7 @@ namespace ParticleEditor
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmRandomizer";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Ranomize Settings";
+            this.Text = "Randomize Settings";
             this.grpEmitter.ResumeLayout(false);
             this.grpEmitter.PerformLayout();
             this.grpParticle.ResumeLayout(false);
