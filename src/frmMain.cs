@@ -57,8 +57,7 @@ namespace ParticleEditor
         private void tmrUpdate_Tick(object sender, EventArgs e)
         {
             emitter.Update((float)clock.Elapsed.TotalSeconds);
-            clock.Reset();
-            clock.Start();
+            clock.Restart();
             picRender.Invalidate();
         }
 

@@ -112,6 +112,7 @@ namespace ParticleEditor.Tests
                 Find<PositionEditor>(form, "posDimension").Position = new Vector2(0, 0);
                 Find<PositionEditor>(form, "posVelocity").Position = new Vector2(0, 0);
                 Find<PositionEditor>(form, "posGravity").Position = new Vector2(0, 0);
+                Find<NumericUpDown>(form, "nudEndRot").Value = 0;
                 Find<NumericUpDown>(form, "nudMaxLife").Value = 20;
                 Find<NumericUpDown>(form, "nudMinLife").Value = 10;
                 Find<NumericUpDown>(form, "nudAmount").Value = 1;
