@@ -10,12 +10,12 @@ namespace ParticleEditor.Tests
 {
     public class FormTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
+        internal static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
         }
 
-        private static Emitter EmitterOf(frmMain form)
+        internal static Emitter EmitterOf(frmMain form)
         {
             return (Emitter)typeof(frmMain).GetField("emitter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }

@@ -9,11 +9,6 @@ namespace ParticleEditor.Tests
 {
     public class RandomizerTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void ApplySendsEachBoxUnderItsOwnNameAndOkReturnsCancelUntilABoxChanges()
         {
@@ -22,10 +17,10 @@ namespace ParticleEditor.Tests
                 dialog.Show();
                 frmRandomizer.RandomizerEventArgs sent = null;
                 dialog.Apply += (sender, e) => sent = e;
-                Button apply = Find<Button>(dialog, "bnApply");
-                Button ok = Find<Button>(dialog, "btnOK");
+                Button apply = FormTests.Find<Button>(dialog, "bnApply");
+                Button ok = FormTests.Find<Button>(dialog, "btnOK");
 
-                Find<CheckBox>(dialog, "chkGravPointPos").Checked = true;
+                FormTests.Find<CheckBox>(dialog, "chkGravPointPos").Checked = true;
                 apply.PerformClick();
                 Assert.True(sent.GravityPointPosition);
                 Assert.False(sent.GravityPointVelocity);
@@ -35,14 +30,14 @@ namespace ParticleEditor.Tests
                 foreach (Control group in dialog.Controls)
                     foreach (Control box in group.Controls)
                     {
-                        Find<Button>(dialog, "btnUnselect").PerformClick();
+                        FormTests.Find<Button>(dialog, "btnUnselect").PerformClick();
                         ((CheckBox)box).Checked = true;
                         apply.PerformClick();
                         foreach (PropertyInfo property in typeof(frmRandomizer.RandomizerEventArgs).GetProperties())
                             Assert.Equal(typeof(frmRandomizer).GetProperty(property.Name).GetValue(dialog), property.GetValue(sent));
                     }
                 Assert.Equal(DialogResult.Cancel, ok.DialogResult);
-                Find<CheckBox>(dialog, "chkLooping").Checked = true;
+                FormTests.Find<CheckBox>(dialog, "chkLooping").Checked = true;
                 Assert.Equal(DialogResult.OK, ok.DialogResult);
             }
         }
@@ -89,7 +84,7 @@ namespace ParticleEditor.Tests
             using (frmMain form = new frmMain())
             {
                 form.Show();
-                Emitter emitter = (Emitter)typeof(frmMain).GetField("emitter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Emitter emitter = FormTests.EmitterOf(form);
                 Vector2 position = emitter.Position;
                 Vector2 dimension = emitter.Dimension;
                 int startColor = emitter.StartColor.ToArgb();
@@ -98,11 +93,11 @@ namespace ParticleEditor.Tests
 
                 Randomize(form, dialog =>
                 {
-                    Find<CheckBox>(dialog, "chkPosition").Checked = true;
-                    Find<CheckBox>(dialog, "chkStartColor").Checked = true;
-                    Find<Button>(dialog, "bnApply").PerformClick();
+                    FormTests.Find<CheckBox>(dialog, "chkPosition").Checked = true;
+                    FormTests.Find<CheckBox>(dialog, "chkStartColor").Checked = true;
+                    FormTests.Find<Button>(dialog, "bnApply").PerformClick();
                     applied = emitter.Position;
-                    Find<Button>(dialog, "btnOK").PerformClick();
+                    FormTests.Find<Button>(dialog, "btnOK").PerformClick();
                 });
                 Assert.NotEqual(position, applied);
                 Assert.Equal(applied, emitter.Position);
@@ -112,8 +107,8 @@ namespace ParticleEditor.Tests
 
                 Randomize(form, dialog =>
                 {
-                    Find<CheckBox>(dialog, "chkDimension").Checked = true;
-                    Find<Button>(dialog, "btnOK").PerformClick();
+                    FormTests.Find<CheckBox>(dialog, "chkDimension").Checked = true;
+                    FormTests.Find<Button>(dialog, "btnOK").PerformClick();
                 });
                 Assert.NotEqual(dimension, emitter.Dimension);
                 Assert.Equal(applied, emitter.Position);
@@ -121,8 +116,8 @@ namespace ParticleEditor.Tests
                 dimension = emitter.Dimension;
                 Randomize(form, dialog =>
                 {
-                    Find<CheckBox>(dialog, "chkDimension").Checked = true;
-                    Find<Button>(dialog, "btnCancel").PerformClick();
+                    FormTests.Find<CheckBox>(dialog, "chkDimension").Checked = true;
+                    FormTests.Find<Button>(dialog, "btnCancel").PerformClick();
                 });
                 Assert.Equal(dimension, emitter.Dimension);
             }
