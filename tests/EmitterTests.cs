@@ -74,6 +74,13 @@ namespace ParticleEditor.Tests
         }
 
         [Fact]
+        public void EmittingWithZeroLifeSpansFinishes()
+        {
+            Emitter emitter = new Emitter();
+            Assert.True(System.Threading.Tasks.Task.Run(() => emitter.ParticleAmount = 5).Wait(5000));
+        }
+
+        [Fact]
         public void LerpInterpolatesEveryChannel()
         {
             Color color = ColorOperator.Lerp(Color.FromArgb(0, 0, 100, 200), Color.FromArgb(200, 100, 0, 0), 0.25f);

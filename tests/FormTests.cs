@@ -125,6 +125,10 @@ namespace ParticleEditor.Tests
                 gravityToPoint.Checked = true;
                 emitter.Update(0.1f);
                 Assert.True(EmitterTests.DrawnTop(emitter) < 392);
+
+                Find<PositionEditor>(form, "posGravPointPos").Position = new Vector2(0, 200);
+                emitter.Update(0.1f);
+                Assert.NotEqual(-1, EmitterTests.DrawnTop(emitter));
             }
         }
     }

@@ -283,7 +283,8 @@ namespace ParticleEditor.Objects
 				Particle p = new Particle();
 
 				// Repeats until the age is below the lifespan; the randomized path always sets age
-				// 0, so a positive lifespan ends it on the first pass.
+				// 0, so a positive lifespan ends it on the first pass. No age is below a lifespan of
+				// zero, so such a particle is emitted as it is and dies on its first update.
 				do
 				{
 					//Randomizes LifeSpan if that is set
@@ -303,7 +304,7 @@ namespace ParticleEditor.Objects
 
 						p.LifeSpan = (float)maxspan;
 					}
-				} while (p.Age >= p.LifeSpan);
+				} while (p.Age >= p.LifeSpan && p.LifeSpan > 0);
 
 				//Starting Position
 				p.Position = new Vector2(rand.Next((int)pos.X - (int)dimension.X / 2, (int)Position.X + (int)dimension.X / 2), rand.Next((int)pos.Y - (int)dimension.Y / 2, (int)pos.Y + (int)dimension.Y / 2));
@@ -388,11 +389,11 @@ namespace ParticleEditor.Objects
 						{
 							foreach (GravityPoint gp in gravpoints)
 							{
-								//velocity in the x direction
-								float xTemp = gp.Velocity.X * (gp.Position.X - liveParticles[i].Position.X) * (liveParticles[i].Position.X / gp.Position.X) * (float)(elapsedTime * elapsedTime);
+								//velocity in the x direction; a point at 0 on an axis would divide by zero, so it does not pull along that axis
+								float xTemp = gp.Position.X == 0 ? 0 : gp.Velocity.X * (gp.Position.X - liveParticles[i].Position.X) * (liveParticles[i].Position.X / gp.Position.X) * (float)(elapsedTime * elapsedTime);
 
 								//velocity in the y direction
-								float yTemp = gp.Velocity.Y * (gp.Position.Y - liveParticles[i].Position.Y) * (liveParticles[i].Position.Y / gp.Position.Y) * (float)(elapsedTime * elapsedTime);
+								float yTemp = gp.Position.Y == 0 ? 0 : gp.Velocity.Y * (gp.Position.Y - liveParticles[i].Position.Y) * (liveParticles[i].Position.Y / gp.Position.Y) * (float)(elapsedTime * elapsedTime);
 
 									//gravity point velocity - present velocity
 								liveParticles[i].Velocity -= new Vector2(xTemp, yTemp);
