@@ -271,7 +271,7 @@ namespace ParticleEditor.Objects
 		/// <summary>
 		/// Update the Dead Particles that've Been Emitted Again
 		/// </summary>
-		private void UpdateDead(Boolean intial)
+		private void UpdateDead(Boolean initial)
 		{
 			// The count is taken first because particles are dequeued inside the loop; each one is
 			// replaced with a new Particle, not reused.
@@ -297,7 +297,7 @@ namespace ParticleEditor.Objects
 					}
 					else
 					{
-						if (intial == true)
+						if (initial == true)
 							p.Age = rand.Next(0, (int)maxspan) + (float)rand.NextDouble();
 						else
 							p.Age = 0;
@@ -313,7 +313,7 @@ namespace ParticleEditor.Objects
 				p.Color = startcolor;
 
 				//Velocity and Randomized by SpreadAngle
-				float angle = (float)(rand.Next(0, (int)spreadangle) * (float)Math.PI) / 180;
+				float angle = rand.Next(0, (int)spreadangle) * (float)Math.PI / 180;
 
 				Vector2 emit = EmitVelocity;
 				// Y is flipped to a Y-up frame before rotating and flipped back afterwards,
@@ -376,13 +376,13 @@ namespace ParticleEditor.Objects
 						liveParticles[i].Velocity += (pacc + gravity) * elapsedTime;
 
 						//Lerp Color
-						liveParticles[i].Color = ColorOperator.Lerp(startcolor, endcolor, (float)(liveParticles[i].Age / liveParticles[i].LifeSpan));
+						liveParticles[i].Color = ColorOperator.Lerp(startcolor, endcolor, liveParticles[i].Age / liveParticles[i].LifeSpan);
 
 						//Scale
-						liveParticles[i].Scale = startscale + (endscale - startscale) * (float)(liveParticles[i].Age / liveParticles[i].LifeSpan);
+						liveParticles[i].Scale = startscale + (endscale - startscale) * (liveParticles[i].Age / liveParticles[i].LifeSpan);
 
 						//Rotation
-						liveParticles[i].Rotation = startrot + (endrot - startrot) *(float)(liveParticles[i].Age / liveParticles[i].LifeSpan);
+						liveParticles[i].Rotation = startrot + (endrot - startrot) *(liveParticles[i].Age / liveParticles[i].LifeSpan);
 
 						//Do Gravity Points
 						if (gravitytopoint == true)
@@ -390,10 +390,10 @@ namespace ParticleEditor.Objects
 							foreach (GravityPoint gp in gravpoints)
 							{
 								//velocity in the x direction; a point at 0 on an axis would divide by zero, so it does not pull along that axis
-								float xTemp = gp.Position.X == 0 ? 0 : gp.Velocity.X * (gp.Position.X - liveParticles[i].Position.X) * (liveParticles[i].Position.X / gp.Position.X) * (float)(elapsedTime * elapsedTime);
+								float xTemp = gp.Position.X == 0 ? 0 : gp.Velocity.X * (gp.Position.X - liveParticles[i].Position.X) * (liveParticles[i].Position.X / gp.Position.X) * (elapsedTime * elapsedTime);
 
 								//velocity in the y direction
-								float yTemp = gp.Position.Y == 0 ? 0 : gp.Velocity.Y * (gp.Position.Y - liveParticles[i].Position.Y) * (liveParticles[i].Position.Y / gp.Position.Y) * (float)(elapsedTime * elapsedTime);
+								float yTemp = gp.Position.Y == 0 ? 0 : gp.Velocity.Y * (gp.Position.Y - liveParticles[i].Position.Y) * (liveParticles[i].Position.Y / gp.Position.Y) * (elapsedTime * elapsedTime);
 
 									//gravity point velocity - present velocity
 								liveParticles[i].Velocity -= new Vector2(xTemp, yTemp);
