@@ -1,7 +1,3 @@
-using System.Drawing.Imaging;
-using System.Windows.Forms;
-using ParticleEditor;
-
 namespace ParticleEditor
 {
     /// <summary>
